@@ -12,6 +12,18 @@ namespace AntiKor
 {
     public partial class StartForm:Form
     {
+        //Word, в который пишется отчёт
+        private Microsoft.Office.Interop.Word.Application wordapp;
+        //Формулы расчёта
+        private Forml form = new Forml();
+        //База данных Data.mdb
+        private SqlMan Sqlm = new SqlMan();
+
+        public StartForm()
+        {
+            InitializeComponent();
+        }
+
         //Создание нового файла Word и карта наружной изоляции
         private void nadzotchet()
         {
