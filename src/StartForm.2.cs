@@ -44,6 +44,52 @@ namespace AntiKor
 
             }
         }
+        private void Podschet1_2()
+        {
+            if (maskedTextBox4.Text != ""
+                & maskedTextBox3.Text != ""
+                & maskedTextBox7.Text != ""
+                & maskedTextBox8.Text != ""
+                & maskedTextBox9.Text != ""
+                & maskedTextBox16.Text != ""
+                & maskedTextBox21.Text != ""
+                & maskedTextBox22.Text != ""
+                & maskedTextBox23.Text != "")
+            {
+                textBox2.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                            Convert.ToDouble(maskedTextBox8.Text),
+                            Convert.ToDouble(maskedTextBox9.Text),
+                            Convert.ToDouble(maskedTextBox21.Text),
+                            Convert.ToDouble(maskedTextBox23.Text),
+                            Convert.ToDouble(maskedTextBox22.Text),
+                            Convert.ToDouble(maskedTextBox4.Text),
+                            Convert.ToDouble(maskedTextBox3.Text),
+                            Convert.ToDouble(maskedTextBox16.Text)).ToString();
+            }
+        }
+        private void Podschet1_3()
+        {
+            if (maskedTextBox6.Text != ""
+                & maskedTextBox5.Text != ""
+                & maskedTextBox7.Text != ""
+                & maskedTextBox8.Text != ""
+                & maskedTextBox9.Text != ""
+                & maskedTextBox16.Text != ""
+                & maskedTextBox21.Text != ""
+                & maskedTextBox22.Text != ""
+                & maskedTextBox23.Text != "")
+            {
+                textBox3.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                            Convert.ToDouble(maskedTextBox8.Text),
+                            Convert.ToDouble(maskedTextBox9.Text),
+                            Convert.ToDouble(maskedTextBox21.Text),
+                            Convert.ToDouble(maskedTextBox23.Text),
+                            Convert.ToDouble(maskedTextBox22.Text),
+                            Convert.ToDouble(maskedTextBox6.Text),
+                            Convert.ToDouble(maskedTextBox5.Text),
+                            Convert.ToDouble(maskedTextBox16.Text)).ToString();
+            }
+        }
         /// <summary>
         /// Runs the same recalculation sequence as the field 21 handler.
         /// </summary>

@@ -35,6 +35,17 @@ namespace AntiKor
         {
             profil2_1();
         }
+        /// <summary>
+        /// Праймер, кг: расход в кг/м² · площадь трубы π·(Dу+2s)·L в м² · коэффициент, как в отчёте.
+        /// </summary>
+        private void profil2_1()
+        {
+            if (maskedTextBox10.Text != "" & maskedTextBox11.Text != "" & maskedTextBox12.Text != "" & maskedTextBox14.Text != "" & maskedTextBox24.Text != "")
+            {
+                double pipeArea = Math.Round(form.Ploshad(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text)) / 1000, 3);
+                textBox4.Text = Math.Round(Convert.ToDouble(maskedTextBox14.Text) / 1000 * pipeArea * Convert.ToDouble(maskedTextBox24.Text), 3).ToString();
+            }
+        }
         private void справкаToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Help.ShowHelp(this, "Справка\\AntiKor.chm");
@@ -109,12 +120,14 @@ namespace AntiKor
             AreaTypeCyll();
             AreaCoverCyll();
             lenta_1();
+            Obertka();
         }
         private void maskedTextBox29_TextChanged(object sender, EventArgs e)
         {
             AreaTypeCyll();
             AreaCoverCyll();
             lenta_1();
+            Obertka();
         }
         private void RetDiametrCyl()
         {
