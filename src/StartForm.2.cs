@@ -36,8 +36,8 @@ namespace AntiKor
                             Convert.ToDouble(maskedTextBox8.Text),
                             Convert.ToDouble(maskedTextBox9.Text),
                             Convert.ToDouble(maskedTextBox21.Text),
-                            Convert.ToDouble(maskedTextBox22.Text),
                             Convert.ToDouble(maskedTextBox23.Text),
+                            Convert.ToDouble(maskedTextBox22.Text),
                             Convert.ToDouble(maskedTextBox1.Text),
                             Convert.ToDouble(maskedTextBox2.Text),
                             Convert.ToDouble(maskedTextBox16.Text)).ToString();
@@ -111,6 +111,16 @@ namespace AntiKor
             Podschet1_2();
 
             Podschet1_3();
+        }
+        /// <summary>
+        /// The diameter, wall and length also refresh the outer diameter and the pipe area, then
+        /// everything the field 21 handler refreshes.
+        /// </summary>
+        private void maskedTextBox7_TextChanged(object sender, EventArgs e)
+        {
+            RetDiametr2();
+            Ploshad1();
+            maskedTextBox21_TextChanged(sender, e);
         }
         /// <summary>
         /// Needs only fields 7 and 8. If either is empty, label56 keeps its old text.

@@ -391,6 +391,7 @@ namespace AntiKor
             this.maskedTextBox7.Name = "maskedTextBox7";
             this.maskedTextBox7.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox7.TabIndex = 1;
+            this.maskedTextBox7.TextChanged += new System.EventHandler(this.maskedTextBox7_TextChanged);
             // 
             // label2
             // 
@@ -407,6 +408,7 @@ namespace AntiKor
             this.maskedTextBox8.Name = "maskedTextBox8";
             this.maskedTextBox8.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox8.TabIndex = 3;
+            this.maskedTextBox8.TextChanged += new System.EventHandler(this.maskedTextBox7_TextChanged);
             // 
             // label3
             // 
@@ -423,6 +425,7 @@ namespace AntiKor
             this.maskedTextBox9.Name = "maskedTextBox9";
             this.maskedTextBox9.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox9.TabIndex = 5;
+            this.maskedTextBox9.TextChanged += new System.EventHandler(this.maskedTextBox7_TextChanged);
             // 
             // label4
             // 
@@ -490,6 +493,7 @@ namespace AntiKor
             this.maskedTextBox16.Name = "maskedTextBox16";
             this.maskedTextBox16.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox16.TabIndex = 13;
+            this.maskedTextBox16.TextChanged += new System.EventHandler(this.maskedTextBox21_TextChanged);
             // 
             // label8
             // 
@@ -563,6 +567,7 @@ namespace AntiKor
             this.maskedTextBox1.Name = "maskedTextBox1";
             this.maskedTextBox1.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox1.TabIndex = 21;
+            this.maskedTextBox1.TextChanged += new System.EventHandler(this.maskedTextBox21_TextChanged);
             // 
             // label11
             // 
@@ -579,6 +584,7 @@ namespace AntiKor
             this.maskedTextBox2.Name = "maskedTextBox2";
             this.maskedTextBox2.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox2.TabIndex = 23;
+            this.maskedTextBox2.TextChanged += new System.EventHandler(this.maskedTextBox21_TextChanged);
             // 
             // label12
             // 
@@ -633,6 +639,7 @@ namespace AntiKor
             this.maskedTextBox4.Name = "maskedTextBox4";
             this.maskedTextBox4.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox4.TabIndex = 29;
+            this.maskedTextBox4.TextChanged += new System.EventHandler(this.maskedTextBox21_TextChanged);
             // 
             // label15
             // 
@@ -649,6 +656,7 @@ namespace AntiKor
             this.maskedTextBox3.Name = "maskedTextBox3";
             this.maskedTextBox3.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox3.TabIndex = 31;
+            this.maskedTextBox3.TextChanged += new System.EventHandler(this.maskedTextBox21_TextChanged);
             // 
             // label16
             // 
@@ -703,6 +711,7 @@ namespace AntiKor
             this.maskedTextBox6.Name = "maskedTextBox6";
             this.maskedTextBox6.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox6.TabIndex = 37;
+            this.maskedTextBox6.TextChanged += new System.EventHandler(this.maskedTextBox21_TextChanged);
             // 
             // label19
             // 
@@ -719,6 +728,7 @@ namespace AntiKor
             this.maskedTextBox5.Name = "maskedTextBox5";
             this.maskedTextBox5.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox5.TabIndex = 39;
+            this.maskedTextBox5.TextChanged += new System.EventHandler(this.maskedTextBox21_TextChanged);
             // 
             // label56
             // 

@@ -459,9 +459,9 @@ namespace AntiKor
                 wordapp.Selection.Font.Size = 16;
                 wordapp.Selection.Font.Italic = 1;
                 // Same pattern, with primer consumption from maskedTextBox5 and layers from
-                // maskedTextBox6. The result printed is whatever textBox3 shows at this moment, so
-                // that box must already hold the pipe mass.
-                wordapp.Selection.TypeText ("G = " + Math.Round(Math.PI,3) + "·((" + maskedTextBox7.Text + "+2·" + maskedTextBox8.Text + ")·0,001)·" + maskedTextBox9.Text + "·(" + maskedTextBox5.Text + "·0,001)·" + maskedTextBox6.Text + "·" + maskedTextBox16.Text + "=" + textBox3.Text + " кг.\n");
+                // maskedTextBox6. The result printed is the pipe mass from grunt_pipe(), as the
+                // paint and enamel blocks print theirs.
+                wordapp.Selection.TypeText ("G = " + Math.Round(Math.PI,3) + "·((" + maskedTextBox7.Text + "+2·" + maskedTextBox8.Text + ")·0,001)·" + maskedTextBox9.Text + "·(" + maskedTextBox5.Text + "·0,001)·" + maskedTextBox6.Text + "·" + maskedTextBox16.Text + "=" + grunt_pipe() + " кг.\n");
                 wordapp.Selection.TypeParagraph();
                 //Итого масса грунтовки для трубы
                 wordapp.Selection.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
@@ -469,7 +469,7 @@ namespace AntiKor
                 wordapp.Selection.Font.Italic = 0;
                 wordapp.Selection.Font.Bold = 0;
                 wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
-                wordapp.Selection.TypeText ("    Количество грунтовки " + comboBox3.Text + "  для трубы составляет " + textBox3.Text + " кг.");
+                wordapp.Selection.TypeText ("    Количество грунтовки " + comboBox3.Text + "  для трубы составляет " + grunt_pipe() + " кг.");
 
                 //
                 //Формула расчета количества наносимой грунтовки для фитингов
