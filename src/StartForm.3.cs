@@ -227,7 +227,7 @@ namespace AntiKor
                 // so it may print with many digits.
                 double outerDiameter = form.diametr(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text)) / 1000.0;
                 // The layer count decides both the wording and the overlap term. Values above 1
-                // and below 5 take "слоя", values above 5 take "слоёв", and every other value
+                // and below 5 take "слоя", 5 and above take "слоёв", and every other value
                 // falls to the single-layer "слой" branch. The double-layer divisor uses B·0.5 +
                 // H, as stated in the notes. With B = 0.45 and H = 0.04, the single-layer divisor
                 // is 0.45 − 0.04 = 0.41 and the multi-layer divisor is 0.45 − (0.225 + 0.04) =
@@ -241,7 +241,7 @@ namespace AntiKor
                     // K from maskedTextBox19. The displayed result is textBox6.
                     tapeCalculation = "S = ((3,142·" + outerDiameter + "·" + maskedTextBox12.Text + "·" + comboBox7.Text + ")/(" + comboBox7.Text + "-(" + comboBox7.Text + "·0,5+" + maskedTextBox20.Text + "))·" + maskedTextBox19.Text + "=" + textBox6.Text + " м².";
                 }
-                else if (Convert.ToDouble(maskedTextBox15.Text) > 5.0)
+                else if (Convert.ToDouble(maskedTextBox15.Text) >= 5.0)
                 {
                     tapeTitle += maskedTextBox15.Text;
                     tapeTitle += " слоёв";
@@ -320,9 +320,9 @@ namespace AntiKor
                     formula = "S = ((π·D·L·B)/(B-(B·0.5+H)))·K";
                     wrapCalculation = "S = ((3,14·" + outerDiameter + "·" + maskedTextBox12.Text + "·" + comboBox7.Text + ")/(" + comboBox7.Text + "-(" + comboBox7.Text + "·0,5+" + maskedTextBox20.Text + "))·" + maskedTextBox19.Text + "=" + textBox5.Text + " м².";
                 }
-                else if (Convert.ToDouble(maskedTextBox17.Text) > 5.0)
+                else if (Convert.ToDouble(maskedTextBox17.Text) >= 5.0)
                 {
-                    // The branch for more than 5 layers appends the count and "слоёв" in a single
+                    // The branch for 5 layers or more appends the count and "слоёв" in a single
                     // expression. The other branches append in two steps with the same result.
                     wrapTitle = wrapTitle + maskedTextBox17.Text + " слоёв";
                     formula = "S = ((π·D·L·B)/(B-(B·0.5+H)))·K";
@@ -355,7 +355,7 @@ namespace AntiKor
                 wordapp.Selection.TypeText("    H - величина нахлестав витков ленты или оберточного материала, м;\n");
                 wordapp.Selection.TypeText("    К - коэффициент не учтенных потерь ленты или оберточного материала при смене рулонов, обрывах, торцовке и т.п.;\n");
                 wordapp.Selection.TypeParagraph();
-                wordapp.Selection.TypeText("    Тогда,  расход изоляционной ленты составляет:");
+                wordapp.Selection.TypeText("    Тогда,  расход обёртки составляет:");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;

@@ -46,6 +46,46 @@ namespace AntiKor
                 textBox4.Text = Math.Round(Convert.ToDouble(maskedTextBox14.Text) / 1000 * pipeArea * Convert.ToDouble(maskedTextBox24.Text), 3).ToString();
             }
         }
+        private void maskedTextBox10_TextChanged(object sender, EventArgs e)
+        {
+            profil2_1();
+            profil2_2();
+        }
+        private void maskedTextBox19_TextChanged(object sender, EventArgs e)
+        {
+            profil2_2();
+        }
+        /// <summary>
+        /// Лента (textBox6) и обёртка (textBox5), м², по формуле, которую отчёт печатает для их
+        /// числа слоёв. Пустое поле оставляет результат как есть.
+        /// </summary>
+        private void profil2_2()
+        {
+            if (maskedTextBox10.Text != "" & maskedTextBox11.Text != "" & maskedTextBox12.Text != "" & comboBox7.Text != "" & maskedTextBox20.Text != "" & maskedTextBox19.Text != "")
+            {
+                if (maskedTextBox15.Text != "")
+                {
+                    textBox6.Text = Lenta2(maskedTextBox15.Text);
+                }
+                if (maskedTextBox17.Text != "")
+                {
+                    textBox5.Text = Lenta2(maskedTextBox17.Text);
+                }
+            }
+        }
+        /// <summary>
+        /// Нахлёст H для одного слоя, B·0,5+H для нескольких.
+        /// </summary>
+        private string Lenta2(string sloi)
+        {
+            double b = Convert.ToDouble(comboBox7.Text);
+            double h = Convert.ToDouble(maskedTextBox20.Text);
+            if (Convert.ToDouble(sloi) > 1)
+            {
+                h = form.DLayers(h, b);
+            }
+            return form.Layers(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text), b, h, Convert.ToDouble(maskedTextBox19.Text)).ToString();
+        }
         private void справкаToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Help.ShowHelp(this, "Справка\\AntiKor.chm");

@@ -823,6 +823,7 @@ namespace AntiKor
             this.maskedTextBox10.Name = "maskedTextBox10";
             this.maskedTextBox10.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox10.TabIndex = 1;
+            this.maskedTextBox10.TextChanged += new System.EventHandler(this.maskedTextBox10_TextChanged);
             // 
             // label24
             // 
@@ -839,6 +840,7 @@ namespace AntiKor
             this.maskedTextBox11.Name = "maskedTextBox11";
             this.maskedTextBox11.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox11.TabIndex = 3;
+            this.maskedTextBox11.TextChanged += new System.EventHandler(this.maskedTextBox10_TextChanged);
             // 
             // label25
             // 
@@ -855,6 +857,7 @@ namespace AntiKor
             this.maskedTextBox12.Name = "maskedTextBox12";
             this.maskedTextBox12.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox12.TabIndex = 5;
+            this.maskedTextBox12.TextChanged += new System.EventHandler(this.maskedTextBox10_TextChanged);
             // 
             // label26
             // 
@@ -891,6 +894,7 @@ namespace AntiKor
             this.maskedTextBox14.Name = "maskedTextBox14";
             this.maskedTextBox14.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox14.TabIndex = 9;
+            this.maskedTextBox14.TextChanged += new System.EventHandler(this.maskedTextBox24_TextChanged);
             // 
             // label28
             // 
@@ -944,6 +948,7 @@ namespace AntiKor
             this.maskedTextBox15.Name = "maskedTextBox15";
             this.maskedTextBox15.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox15.TabIndex = 15;
+            this.maskedTextBox15.TextChanged += new System.EventHandler(this.maskedTextBox19_TextChanged);
             // 
             // label31
             // 
@@ -980,6 +985,7 @@ namespace AntiKor
             this.maskedTextBox17.Name = "maskedTextBox17";
             this.maskedTextBox17.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox17.TabIndex = 19;
+            this.maskedTextBox17.TextChanged += new System.EventHandler(this.maskedTextBox19_TextChanged);
             // 
             // label33
             // 
@@ -999,6 +1005,7 @@ namespace AntiKor
             this.comboBox7.Name = "comboBox7";
             this.comboBox7.Size = new System.Drawing.Size(80, 21);
             this.comboBox7.TabIndex = 21;
+            this.comboBox7.TextChanged += new System.EventHandler(this.maskedTextBox19_TextChanged);
             // 
             // label34
             // 
@@ -1015,6 +1022,7 @@ namespace AntiKor
             this.maskedTextBox20.Name = "maskedTextBox20";
             this.maskedTextBox20.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox20.TabIndex = 23;
+            this.maskedTextBox20.TextChanged += new System.EventHandler(this.maskedTextBox19_TextChanged);
             // 
             // label35
             // 
@@ -1031,6 +1039,7 @@ namespace AntiKor
             this.maskedTextBox19.Name = "maskedTextBox19";
             this.maskedTextBox19.Size = new System.Drawing.Size(80, 20);
             this.maskedTextBox19.TabIndex = 25;
+            this.maskedTextBox19.TextChanged += new System.EventHandler(this.maskedTextBox19_TextChanged);
             // 
             // label36
             // 
