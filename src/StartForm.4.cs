@@ -36,7 +36,8 @@ namespace AntiKor
             profil2_1();
         }
         /// <summary>
-        /// Праймер, кг: расход в кг/м² · площадь трубы π·(Dу+2s)·L в м² · коэффициент, как в отчёте.
+        /// Primer, kg: the rate in kg/m² times the pipe area π·(Dу+2s)·L in m² times the factor,
+        /// the product that podzotchet prints.
         /// </summary>
         private void profil2_1()
         {
@@ -56,8 +57,8 @@ namespace AntiKor
             profil2_2();
         }
         /// <summary>
-        /// Лента (textBox6) и обёртка (textBox5), м², по формуле, которую отчёт печатает для их
-        /// числа слоёв. Пустое поле оставляет результат как есть.
+        /// Tape (textBox6) and wrap (textBox5), m², by the formula that podzotchet prints for their
+        /// layer count. An empty field leaves the result as it was.
         /// </summary>
         private void profil2_2()
         {
@@ -74,7 +75,7 @@ namespace AntiKor
             }
         }
         /// <summary>
-        /// Нахлёст H для одного слоя, B·0,5+H для нескольких.
+        /// The overlap is H for one layer and B·0.5 + H for more.
         /// </summary>
         private string Lenta2(string sloi)
         {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace AntiKor
 {
     /// <summary>
-    /// Табличные данные: объём теплоизоляции на 1 м трубы из Data.mdb.
+    /// The thermal-insulation volume per metre of pipe, as Data.mdb holds it.
     /// </summary>
     public partial class TablData : Form
     {
