@@ -24,9 +24,13 @@ namespace AntiKor
                 // procedure goes into the SQL text as is. It must be the name of a table or saved
                 // query in Data.mdb.
                 OleDbDataAdapter mdb = new OleDbDataAdapter("SELECT * FROM " + procedure, mdbconn);
+                // Fill appends to a table of that name, so the last call's rows go first.
+                if (dataset.Tables.Contains(tabl))
+                {
+                    dataset.Tables[tabl].Clear();
+                }
                 mdb.Fill(dataset, tabl);
-                // The caller gets the DataSet's own table, not a copy. Clearing it empties the one
-                // Fill will append to next time.
+                // The caller gets the DataSet's own table, not a copy.
                 datatable = dataset.Tables[tabl];
                 mdbconn.Close();
                 return datatable;
@@ -52,6 +56,10 @@ namespace AntiKor
                 // argument is sent as an empty string.
                 cmd.Parameters.AddWithValue("?", param ?? "");
                 OleDbDataAdapter mdb = new OleDbDataAdapter(cmd);
+                if (dataset.Tables.Contains(tabl))
+                {
+                    dataset.Tables[tabl].Clear();
+                }
                 mdb.Fill(dataset, tabl);
                 datatable = dataset.Tables[tabl];
                 mdbconn.Close();

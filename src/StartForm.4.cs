@@ -248,9 +248,8 @@ namespace AntiKor
                 name = dr["Name"].ToString();
                 comboBox10.Items.Add(name);
             }
-            // TableRet fills a DataSet that lives across calls, and Fill appends rows to an
-            // existing table. Clearing here keeps the next load from repeating these rows or
-            // mixing them with the PrimerVZ result, which uses the same "Primer" table.
+            // TableRet keeps the "Primer" table in a DataSet that lives across calls, and the
+            // PrimerVZ result reuses it; these rows are not needed once the list is built.
             datat.Clear();
         }
         private void comboBox10_SelectedValueChanged(object sender, EventArgs e)
