@@ -283,12 +283,12 @@ namespace AntiKor
                         if (Convert.ToInt32(maskedTextBox23.Text) > 0)
                         {
                             s1 += " тройников " + maskedTextBox23.Text;
-                            // With bends present and no valves, the plus after the bend term
-                            // already joins this tee term, so it gets no leading plus. & binds
-                            // tighter than |, so the else-if reads as "no bends and some valves,
-                            // or any bends", and only then is a leading plus added. With neither
-                            // bends nor valves the tee term starts the expression.
-                            if (Convert.ToInt32(maskedTextBox21.Text) > 0 & Convert.ToInt32(maskedTextBox22.Text) == 0)
+                            // With no valves, either the plus after the bend term already joins
+                            // this tee term or, with no bends either, the tee term starts the
+                            // expression, so it gets no leading plus. & binds tighter than |, so
+                            // the else-if reads as "no bends and some valves, or any bends", and
+                            // there, with valves present, a leading plus is added.
+                            if (Convert.ToInt32(maskedTextBox22.Text) == 0)
                             {plus_trol_dly += "(3,142·D·3·D·" + maskedTextBox23.Text + ")·";}
                             else if (Convert.ToInt32(maskedTextBox21.Text) == 0 & Convert.ToInt32(maskedTextBox22.Text) > 0 | Convert.ToInt32(maskedTextBox21.Text) > 0)
                             {plus_trol_dly += "+(3,142·D·3·D·" + maskedTextBox23.Text + ")·";}
@@ -389,7 +389,7 @@ namespace AntiKor
                         if (Convert.ToInt32(maskedTextBox23.Text) > 0)
                         {
                             s1 += " тройников " + maskedTextBox23.Text;
-                            if (Convert.ToInt32(maskedTextBox21.Text) > 0 & Convert.ToInt32(maskedTextBox22.Text) == 0)
+                            if (Convert.ToInt32(maskedTextBox22.Text) == 0)
                             {plus_trol_dly += "(3,142·D·3·D·" + maskedTextBox23.Text + ")·";}
                             else if (Convert.ToInt32(maskedTextBox21.Text) == 0 & Convert.ToInt32(maskedTextBox22.Text) > 0 | Convert.ToInt32(maskedTextBox21.Text) > 0)
                             {plus_trol_dly += "+(3,142·D·3·D·" + maskedTextBox23.Text + ")·";}
@@ -498,7 +498,7 @@ namespace AntiKor
                     if (Convert.ToInt32(maskedTextBox23.Text) > 0)
                     {
                         s1 += " тройников " + maskedTextBox23.Text;
-                        if (Convert.ToInt32(maskedTextBox21.Text) > 0 & Convert.ToInt32(maskedTextBox22.Text) == 0)
+                        if (Convert.ToInt32(maskedTextBox22.Text) == 0)
                         {plus_trol_dly += "(3,142·D·3·D·" + maskedTextBox23.Text + ")·";}
                         else if (Convert.ToInt32(maskedTextBox21.Text) == 0 & Convert.ToInt32(maskedTextBox22.Text) > 0 | Convert.ToInt32(maskedTextBox21.Text) > 0)
                         {plus_trol_dly += "+(3,142·D·3·D·" + maskedTextBox23.Text + ")·";}

@@ -89,6 +89,22 @@ namespace AntiKor.Tests
         }
 
         [Fact]
+        public void TeesAloneStartTheFittingsFormula()
+        {
+            FillPipe("1");
+            Type("maskedTextBox21", "0");
+            Type("maskedTextBox22", "0");
+            Click("toolStripMenuItem2");
+            string report = Report();
+            Assert.Contains("(3,142·D·3·D·1)·(120·0,001)·2·1,05=", report);
+            Assert.Contains("(3,142·D·3·D·1)·(100·0,001)·1·1,05=", report);
+
+            Get<RadioButton>("radioButton2").Checked = true;
+            Click("toolStripMenuItem2");
+            Assert.Contains("(3,142·D·3·D·1)·(110·0,001)·2·1,05=", Report());
+        }
+
+        [Fact]
         public void ReportWithoutFittingsHasNoFittingsBlock()
         {
             FillPipe("0");
