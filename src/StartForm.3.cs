@@ -18,7 +18,7 @@ namespace AntiKor
         /// </summary>
         public void podzotchet()
         {
-            if (maskedTextBox10.Text != "" & maskedTextBox11.Text != "" & maskedTextBox12.Text != "" & maskedTextBox14.Text != "" & comboBox4.Text != "" & comboBox5.Text != "" & comboBox6.Text != "")
+            if (maskedTextBox10.Text != "" & maskedTextBox11.Text != "" & maskedTextBox12.Text != "" & maskedTextBox14.Text != "" & comboBox4.Text != "" & comboBox5.Text != "" & comboBox6.Text != "" & maskedTextBox15.Text != "" & maskedTextBox17.Text != "")
             {
                 // Each call starts a separate Word instance. Making it visible shows the report as
                 // it is typed and leaves the document with the user.

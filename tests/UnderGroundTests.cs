@@ -57,18 +57,25 @@ namespace AntiKor.Tests
             Assert.Contains("Тогда,  расход обёртки составляет:", report);
             Assert.Contains("S = ((3,14·0,546·100·0,45)/(0,45-(0,45·0,5+0,04))·1,08=450,616 м².", report);
 
+            Type("maskedTextBox15", "5");
             Type("maskedTextBox17", "5");
             Click("toolStripMenuItem2");
             report = Report();
+            Assert.Contains("Расход изоляционной ленты в 5 слоёв находится по формуле:", report);
             Assert.Contains("Расход обёртки в 5 слоёв находится по формуле:", report);
             Assert.Contains("(0,45-(0,45·0,5+0,04))·1,08=450,616 м².", report);
         }
 
         [Fact]
-        public void NoReportWithoutAMaterialName()
+        public void NoReportWithoutAMaterialNameOrLayerCount()
         {
-            Get<Control>("comboBox6").Text = "";
-            Click("toolStripMenuItem2");
+            foreach (string box in new[] { "comboBox6", "maskedTextBox15", "maskedTextBox17" })
+            {
+                string text = Text(box);
+                Get<Control>(box).Text = "";
+                Click("toolStripMenuItem2");
+                Get<Control>(box).Text = text;
+            }
             Assert.DoesNotContain(Application.OpenForms.Cast<System.Windows.Forms.Form>(), f => f.Text == "Word");
         }
     }
