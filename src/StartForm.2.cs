@@ -20,75 +20,89 @@ namespace AntiKor
         }
         private void Podschet1_1()
         {
-            // The non-short-circuit & still evaluates every comparison. Any empty field skips the
-            // update, so textBox1 keeps its previous value.
-            if (maskedTextBox1.Text != ""
-                & maskedTextBox2.Text != ""
-                & maskedTextBox7.Text != ""
-                & maskedTextBox8.Text != ""
-                & maskedTextBox9.Text != ""
-                & maskedTextBox16.Text != ""
-                & maskedTextBox21.Text != ""
-                & maskedTextBox22.Text != ""
-                & maskedTextBox23.Text != "")
+            try
             {
-                textBox1.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
-                            Convert.ToDouble(maskedTextBox8.Text),
-                            Convert.ToDouble(maskedTextBox9.Text),
-                            Convert.ToDouble(maskedTextBox21.Text),
-                            Convert.ToDouble(maskedTextBox23.Text),
-                            Convert.ToDouble(maskedTextBox22.Text),
-                            Convert.ToDouble(maskedTextBox1.Text),
-                            Convert.ToDouble(maskedTextBox2.Text),
-                            Convert.ToDouble(maskedTextBox16.Text)).ToString();
+                // The non-short-circuit & still evaluates every comparison. Any empty field skips
+                // the update, so textBox1 keeps its previous value. So does a field that holds no
+                // number yet, such as a lone "," or "-": its FormatException is caught below. Each
+                // result here and on the other tabs is guarded the same way.
+                if (maskedTextBox1.Text != ""
+                    & maskedTextBox2.Text != ""
+                    & maskedTextBox7.Text != ""
+                    & maskedTextBox8.Text != ""
+                    & maskedTextBox9.Text != ""
+                    & maskedTextBox16.Text != ""
+                    & maskedTextBox21.Text != ""
+                    & maskedTextBox22.Text != ""
+                    & maskedTextBox23.Text != "")
+                {
+                    textBox1.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                                Convert.ToDouble(maskedTextBox8.Text),
+                                Convert.ToDouble(maskedTextBox9.Text),
+                                Convert.ToDouble(maskedTextBox21.Text),
+                                Convert.ToDouble(maskedTextBox23.Text),
+                                Convert.ToDouble(maskedTextBox22.Text),
+                                Convert.ToDouble(maskedTextBox1.Text),
+                                Convert.ToDouble(maskedTextBox2.Text),
+                                Convert.ToDouble(maskedTextBox16.Text)).ToString();
 
+                }
             }
+            catch (FormatException) { }
         }
         private void Podschet1_2()
         {
-            if (maskedTextBox4.Text != ""
-                & maskedTextBox3.Text != ""
-                & maskedTextBox7.Text != ""
-                & maskedTextBox8.Text != ""
-                & maskedTextBox9.Text != ""
-                & maskedTextBox16.Text != ""
-                & maskedTextBox21.Text != ""
-                & maskedTextBox22.Text != ""
-                & maskedTextBox23.Text != "")
+            try
             {
-                textBox2.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
-                            Convert.ToDouble(maskedTextBox8.Text),
-                            Convert.ToDouble(maskedTextBox9.Text),
-                            Convert.ToDouble(maskedTextBox21.Text),
-                            Convert.ToDouble(maskedTextBox23.Text),
-                            Convert.ToDouble(maskedTextBox22.Text),
-                            Convert.ToDouble(maskedTextBox4.Text),
-                            Convert.ToDouble(maskedTextBox3.Text),
-                            Convert.ToDouble(maskedTextBox16.Text)).ToString();
+                if (maskedTextBox4.Text != ""
+                    & maskedTextBox3.Text != ""
+                    & maskedTextBox7.Text != ""
+                    & maskedTextBox8.Text != ""
+                    & maskedTextBox9.Text != ""
+                    & maskedTextBox16.Text != ""
+                    & maskedTextBox21.Text != ""
+                    & maskedTextBox22.Text != ""
+                    & maskedTextBox23.Text != "")
+                {
+                    textBox2.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                                Convert.ToDouble(maskedTextBox8.Text),
+                                Convert.ToDouble(maskedTextBox9.Text),
+                                Convert.ToDouble(maskedTextBox21.Text),
+                                Convert.ToDouble(maskedTextBox23.Text),
+                                Convert.ToDouble(maskedTextBox22.Text),
+                                Convert.ToDouble(maskedTextBox4.Text),
+                                Convert.ToDouble(maskedTextBox3.Text),
+                                Convert.ToDouble(maskedTextBox16.Text)).ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void Podschet1_3()
         {
-            if (maskedTextBox6.Text != ""
-                & maskedTextBox5.Text != ""
-                & maskedTextBox7.Text != ""
-                & maskedTextBox8.Text != ""
-                & maskedTextBox9.Text != ""
-                & maskedTextBox16.Text != ""
-                & maskedTextBox21.Text != ""
-                & maskedTextBox22.Text != ""
-                & maskedTextBox23.Text != "")
+            try
             {
-                textBox3.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
-                            Convert.ToDouble(maskedTextBox8.Text),
-                            Convert.ToDouble(maskedTextBox9.Text),
-                            Convert.ToDouble(maskedTextBox21.Text),
-                            Convert.ToDouble(maskedTextBox23.Text),
-                            Convert.ToDouble(maskedTextBox22.Text),
-                            Convert.ToDouble(maskedTextBox6.Text),
-                            Convert.ToDouble(maskedTextBox5.Text),
-                            Convert.ToDouble(maskedTextBox16.Text)).ToString();
+                if (maskedTextBox6.Text != ""
+                    & maskedTextBox5.Text != ""
+                    & maskedTextBox7.Text != ""
+                    & maskedTextBox8.Text != ""
+                    & maskedTextBox9.Text != ""
+                    & maskedTextBox16.Text != ""
+                    & maskedTextBox21.Text != ""
+                    & maskedTextBox22.Text != ""
+                    & maskedTextBox23.Text != "")
+                {
+                    textBox3.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                                Convert.ToDouble(maskedTextBox8.Text),
+                                Convert.ToDouble(maskedTextBox9.Text),
+                                Convert.ToDouble(maskedTextBox21.Text),
+                                Convert.ToDouble(maskedTextBox23.Text),
+                                Convert.ToDouble(maskedTextBox22.Text),
+                                Convert.ToDouble(maskedTextBox6.Text),
+                                Convert.ToDouble(maskedTextBox5.Text),
+                                Convert.ToDouble(maskedTextBox16.Text)).ToString();
+                }
             }
+            catch (FormatException) { }
         }
         /// <summary>
         /// Runs the same recalculation sequence as the field 21 handler.
@@ -127,43 +141,55 @@ namespace AntiKor
         /// </summary>
         private void RetDiametr2()
         {
-            if (maskedTextBox7.Text != "" & maskedTextBox8.Text != "")
+            try
             {
-                label56.Text = "Наружный диаметр: " + form.diametr(Convert.ToDouble(maskedTextBox7.Text), Convert.ToDouble(maskedTextBox8.Text)).ToString();
+                if (maskedTextBox7.Text != "" & maskedTextBox8.Text != "")
+                {
+                    label56.Text = "Наружный диаметр: " + form.diametr(Convert.ToDouble(maskedTextBox7.Text), Convert.ToDouble(maskedTextBox8.Text)).ToString();
+                }
             }
+            catch (FormatException) { }
         }
 
         private void Ploshad1()
         {
-            if (maskedTextBox7.Text != "" & maskedTextBox8.Text != "" & maskedTextBox9.Text != "")
+            try
             {
-                // The area is divided by 1000 and then rounded to three decimals, for example
-                // 12345.6789 becomes 12.346.
-                label57.Text = "Площадь трубы: " + Math.Round(form.Ploshad(Convert.ToDouble(maskedTextBox7.Text), Convert.ToDouble(maskedTextBox8.Text), Convert.ToDouble(maskedTextBox9.Text)) / 1000, 3).ToString() + " М²";
+                if (maskedTextBox7.Text != "" & maskedTextBox8.Text != "" & maskedTextBox9.Text != "")
+                {
+                    // The area is divided by 1000 and then rounded to three decimals, for example
+                    // 12345.6789 becomes 12.346.
+                    label57.Text = "Площадь трубы: " + Math.Round(form.Ploshad(Convert.ToDouble(maskedTextBox7.Text), Convert.ToDouble(maskedTextBox8.Text), Convert.ToDouble(maskedTextBox9.Text)) / 1000, 3).ToString() + " М²";
+                }
             }
+            catch (FormatException) { }
         }
         private void Ploshad2()
         {
-            if (maskedTextBox7.Text != "" &
-                maskedTextBox8.Text != "" &
-                maskedTextBox9.Text != "" &
-                maskedTextBox21.Text != "" &
-                maskedTextBox22.Text != "" &
-                maskedTextBox23.Text != "" &
-                maskedTextBox21.Text != "" &
-                maskedTextBox22.Text != "" &
-                maskedTextBox23.Text != "")
+            try
             {
-                // The total area is rounded to three decimals with no division, unlike the pipe
-                // area in Ploshad1.
-                label58.Text = "Общая площадь с учетом элементов трубопровода: " +
-                    Math.Round(form.Common_Area(Convert.ToDouble(maskedTextBox7.Text),
-                    Convert.ToDouble(maskedTextBox8.Text),
-                    Convert.ToDouble(maskedTextBox9.Text),
-                    Convert.ToDouble(maskedTextBox21.Text),
-                    Convert.ToDouble(maskedTextBox23.Text),
-                    Convert.ToDouble(maskedTextBox22.Text)), 3).ToString() + " М²";
+                if (maskedTextBox7.Text != "" &
+                    maskedTextBox8.Text != "" &
+                    maskedTextBox9.Text != "" &
+                    maskedTextBox21.Text != "" &
+                    maskedTextBox22.Text != "" &
+                    maskedTextBox23.Text != "" &
+                    maskedTextBox21.Text != "" &
+                    maskedTextBox22.Text != "" &
+                    maskedTextBox23.Text != "")
+                {
+                    // The total area is rounded to three decimals with no division, unlike the pipe
+                    // area in Ploshad1.
+                    label58.Text = "Общая площадь с учетом элементов трубопровода: " +
+                        Math.Round(form.Common_Area(Convert.ToDouble(maskedTextBox7.Text),
+                        Convert.ToDouble(maskedTextBox8.Text),
+                        Convert.ToDouble(maskedTextBox9.Text),
+                        Convert.ToDouble(maskedTextBox21.Text),
+                        Convert.ToDouble(maskedTextBox23.Text),
+                        Convert.ToDouble(maskedTextBox22.Text)), 3).ToString() + " М²";
+                }
             }
+            catch (FormatException) { }
         }
         /// <summary>
         /// Returns the literal text "null" when any required field is empty, so callers receive a

@@ -17,18 +17,26 @@ namespace AntiKor
         }
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            // The report depends on the open tab; the third tab has none.
-            if (tabControl1.SelectedTab == this.tabPage1)
+            // The report depends on the open tab; the third tab has none. A box that holds no
+            // number stops the report with a message.
+            try
             {
-                nadzotchet();
+                if (tabControl1.SelectedTab == this.tabPage1)
+                {
+                    nadzotchet();
+                }
+                if (tabControl1.SelectedTab == this.tabPage2)
+                {
+                    podzotchet();
+                }
+                if (tabControl1.SelectedTab == this.tabPage3)
+                {
+                    MessageBox.Show("Отчета нет");
+                }
             }
-            if (tabControl1.SelectedTab == this.tabPage2)
+            catch (FormatException ex)
             {
-                podzotchet();
-            }
-            if (tabControl1.SelectedTab == this.tabPage3)
-            {
-                MessageBox.Show("Отчета нет");
+                MessageBox.Show(ex.Message, "Ошибка");
             }
         }
         private void maskedTextBox24_TextChanged(object sender, EventArgs e)
@@ -41,11 +49,15 @@ namespace AntiKor
         /// </summary>
         private void profil2_1()
         {
-            if (maskedTextBox10.Text != "" & maskedTextBox11.Text != "" & maskedTextBox12.Text != "" & maskedTextBox14.Text != "" & maskedTextBox24.Text != "")
+            try
             {
-                double pipeArea = Math.Round(form.Ploshad(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text)) / 1000, 3);
-                textBox4.Text = Math.Round(Convert.ToDouble(maskedTextBox14.Text) / 1000 * pipeArea * Convert.ToDouble(maskedTextBox24.Text), 3).ToString();
+                if (maskedTextBox10.Text != "" & maskedTextBox11.Text != "" & maskedTextBox12.Text != "" & maskedTextBox14.Text != "" & maskedTextBox24.Text != "")
+                {
+                    double pipeArea = Math.Round(form.Ploshad(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text)) / 1000, 3);
+                    textBox4.Text = Math.Round(Convert.ToDouble(maskedTextBox14.Text) / 1000 * pipeArea * Convert.ToDouble(maskedTextBox24.Text), 3).ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void maskedTextBox10_TextChanged(object sender, EventArgs e)
         {
@@ -58,7 +70,8 @@ namespace AntiKor
         }
         /// <summary>
         /// Tape (textBox6) and wrap (textBox5), m², by the formula that podzotchet prints for their
-        /// layer count. An empty field leaves the result as it was.
+        /// layer count. An empty field, or one that holds no number yet, leaves the result as it
+        /// was.
         /// </summary>
         private void profil2_2()
         {
@@ -66,11 +79,19 @@ namespace AntiKor
             {
                 if (maskedTextBox15.Text != "")
                 {
-                    textBox6.Text = Lenta2(maskedTextBox15.Text);
+                    try
+                    {
+                        textBox6.Text = Lenta2(maskedTextBox15.Text);
+                    }
+                    catch (FormatException) { }
                 }
                 if (maskedTextBox17.Text != "")
                 {
-                    textBox5.Text = Lenta2(maskedTextBox17.Text);
+                    try
+                    {
+                        textBox5.Text = Lenta2(maskedTextBox17.Text);
+                    }
+                    catch (FormatException) { }
                 }
             }
         }
@@ -111,11 +132,15 @@ namespace AntiKor
         /// </summary>
         private void OutDiametrRez_d()
         {
-            if ((maskedTextBox25.Text != "") & (maskedTextBox26.Text != ""))
+            try
             {
-                double a = form.OutDiametrRez(Convert.ToDouble(maskedTextBox25.Text), Convert.ToDouble(maskedTextBox26.Text));
-                textBox8.Text = a.ToString();
+                if ((maskedTextBox25.Text != "") & (maskedTextBox26.Text != ""))
+                {
+                    double a = form.OutDiametrRez(Convert.ToDouble(maskedTextBox25.Text), Convert.ToDouble(maskedTextBox26.Text));
+                    textBox8.Text = a.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void maskedTextBox26_TextChanged(object sender, EventArgs e)
         {
@@ -141,20 +166,27 @@ namespace AntiKor
         }
         private void AreaSurcCyl()
         {
-            if ((maskedTextBox27.Text != "") & (textBox8.Text != ""))
+            try
             {
-                double a = form.AreaSurfaceCylindr(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text));
-                textBox7.Text = a.ToString();
+                if ((maskedTextBox27.Text != "") & (textBox8.Text != ""))
+                {
+                    double a = form.AreaSurfaceCylindr(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text));
+                    textBox7.Text = a.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void AreaTypeCyll()
         {
-            if ((maskedTextBox27.Text != "") & (textBox8.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
+            try
             {
-                double e = form.AreaTapeCyl(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
-                textBox16.Text = e.ToString();
+                if ((maskedTextBox27.Text != "") & (textBox8.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
+                {
+                    double e = form.AreaTapeCyl(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
+                    textBox16.Text = e.ToString();
+                }
             }
-
+            catch (FormatException) { }
         }
         private void comboBox9_TextChanged(object sender, EventArgs e)
         {
@@ -172,53 +204,69 @@ namespace AntiKor
         }
         private void RetDiametrCyl()
         {
-            if ((maskedTextBox25.Text != "") & (maskedTextBox26.Text != ""))
+            try
             {
-                double d = form.diametr(Convert.ToDouble(maskedTextBox25.Text), Convert.ToDouble(maskedTextBox26.Text));
-                // The threshold is 1000 with "1 м" in the label, so diameters are in millimetres.
-                // Exactly 1000 takes the wider roll at index 1.
-                if (d >= 1000)
+                if ((maskedTextBox25.Text != "") & (maskedTextBox26.Text != ""))
                 {
-                    label98.Text = "Диаметр больше 1 м., поэтому ширина рулона:";
-                    // Changing SelectedIndex changes comboBox9.Text, which fires
-                    // comboBox9_TextChanged. That recomputes the cylinder tape and cover and the
-                    // head tape with the new width.
-                    comboBox9.SelectedIndex = 1;
-                }
-                else
-                {
-                    label98.Text = "Диаметр меньше 1 м., поэтому ширина рулона:";
-                    comboBox9.SelectedIndex = 0;
+                    double d = form.diametr(Convert.ToDouble(maskedTextBox25.Text), Convert.ToDouble(maskedTextBox26.Text));
+                    // The threshold is 1000 with "1 м" in the label, so diameters are in millimetres.
+                    // Exactly 1000 takes the wider roll at index 1.
+                    if (d >= 1000)
+                    {
+                        label98.Text = "Диаметр больше 1 м., поэтому ширина рулона:";
+                        // Changing SelectedIndex changes comboBox9.Text, which fires
+                        // comboBox9_TextChanged. That recomputes the cylinder tape and cover and the
+                        // head tape with the new width.
+                        comboBox9.SelectedIndex = 1;
+                    }
+                    else
+                    {
+                        label98.Text = "Диаметр меньше 1 м., поэтому ширина рулона:";
+                        comboBox9.SelectedIndex = 0;
+                    }
                 }
             }
+            catch (FormatException) { }
         }
         private void AreaCoverCyll()
         {
-            if ((maskedTextBox27.Text != "") & (textBox8.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
+            try
             {
-                double e = form.AreaCoverCyl(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
-                textBox15.Text = e.ToString();
+                if ((maskedTextBox27.Text != "") & (textBox8.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
+                {
+                    double e = form.AreaCoverCyl(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
+                    textBox15.Text = e.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void PrimerCyl()
         {
-            if ((textBox7.Text != "") & (maskedTextBox30.Text != "") & (maskedTextBox28.Text != ""))
+            try
             {
-                // Product of the three values divided by 1000, rounded to 3 places. For example
-                // 12.5 × 150 × 2 / 1000 = 3.75.
-                double f = Math.Round((Convert.ToDouble(textBox7.Text) * Convert.ToDouble(maskedTextBox30.Text) * Convert.ToDouble(maskedTextBox28.Text))/1000,3);
-                textBox14.Text = f.ToString();
+                if ((textBox7.Text != "") & (maskedTextBox30.Text != "") & (maskedTextBox28.Text != ""))
+                {
+                    // Product of the three values divided by 1000, rounded to 3 places. For example
+                    // 12.5 × 150 × 2 / 1000 = 3.75.
+                    double f = Math.Round((Convert.ToDouble(textBox7.Text) * Convert.ToDouble(maskedTextBox30.Text) * Convert.ToDouble(maskedTextBox28.Text))/1000,3);
+                    textBox14.Text = f.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void PrimerD()
         {
-            if ((maskedTextBox30.Text != "") & (maskedTextBox28.Text != "") & (textBox10.Text != ""))
+            try
             {
-                // Same formula as PrimerCyl, but applied to the head area in textBox10 instead of
-                // the cylinder area.
-                double g = Math.Round((Convert.ToDouble(textBox10.Text) * Convert.ToDouble(maskedTextBox30.Text) * Convert.ToDouble(maskedTextBox28.Text))/1000,3);
-                textBox11.Text = g.ToString();
+                if ((maskedTextBox30.Text != "") & (maskedTextBox28.Text != "") & (textBox10.Text != ""))
+                {
+                    // Same formula as PrimerCyl, but applied to the head area in textBox10 instead of
+                    // the cylinder area.
+                    double g = Math.Round((Convert.ToDouble(textBox10.Text) * Convert.ToDouble(maskedTextBox30.Text) * Convert.ToDouble(maskedTextBox28.Text))/1000,3);
+                    textBox11.Text = g.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void maskedTextBox30_TextChanged(object sender, EventArgs e)
         {
@@ -278,13 +326,18 @@ namespace AntiKor
         /// </summary>
         private void AreaElipss()
         {
-            // Every head method writes textBox10 only when comboBox8 shows its own shape. Callers
-            // can therefore run several of them in a row, and only the matching one takes effect.
-            if ((maskedTextBox25.Text != "") & (comboBox8.Text == "Эллиптическое"))
+            try
             {
-                double a = form.AreaElips(Convert.ToDouble(maskedTextBox25.Text));
-                textBox10.Text = a.ToString();
+                // Every head method writes textBox10 only when comboBox8 shows its own shape.
+                // Callers can therefore run several of them in a row, and only the matching one
+                // takes effect.
+                if ((maskedTextBox25.Text != "") & (comboBox8.Text == "Эллиптическое"))
+                {
+                    double a = form.AreaElips(Convert.ToDouble(maskedTextBox25.Text));
+                    textBox10.Text = a.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void AreaSharee()
         {
@@ -304,27 +357,39 @@ namespace AntiKor
         }
         private void AreaCone600()
         {
-            if ((maskedTextBox25.Text != "") & (textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 60°"))
+            try
             {
-                double a = form.AreaCone60(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
-                textBox10.Text = a.ToString();
+                if ((maskedTextBox25.Text != "") & (textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 60°"))
+                {
+                    double a = form.AreaCone60(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
+                    textBox10.Text = a.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void AreaCone900() 
         {
-            if ((maskedTextBox25.Text != "") & (textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 90°"))
+            try
             {
-                double a = form.AreaCone90(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
-                textBox10.Text = a.ToString();
+                if ((maskedTextBox25.Text != "") & (textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 90°"))
+                {
+                    double a = form.AreaCone90(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
+                    textBox10.Text = a.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void AreaCone1200()
         {
-            if ((maskedTextBox25.Text != "") & (textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 120°"))
+            try
             {
-                double a = form.AreaCone120(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
-                textBox10.Text = a.ToString();
+                if ((maskedTextBox25.Text != "") & (textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 120°"))
+                {
+                    double a = form.AreaCone120(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
+                    textBox10.Text = a.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         /// <summary>
         /// Needs only textBox9, which is why the maskedTextBox25 handler does not call it.
@@ -363,19 +428,27 @@ namespace AntiKor
         }
         private void lenta_1()
         {
-            if ((textBox10.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
+            try
             {
-                double D = form.AreaLenta(Convert.ToDouble(textBox10.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
-                textBox13.Text = D.ToString();
+                if ((textBox10.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
+                {
+                    double D = form.AreaLenta(Convert.ToDouble(textBox10.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
+                    textBox13.Text = D.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         private void Obertka() 
         {
-            if ((textBox10.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
+            try
             {
-                double u = form.AreaObertka(Convert.ToDouble(textBox10.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
-                textBox12.Text = u.ToString();
+                if ((textBox10.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
+                {
+                    double u = form.AreaObertka(Convert.ToDouble(textBox10.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
+                    textBox12.Text = u.ToString();
+                }
             }
+            catch (FormatException) { }
         }
         /// <summary>
         /// The head tape, wrapping and primer all derive from the head area in textBox10.

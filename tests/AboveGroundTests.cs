@@ -48,6 +48,15 @@ namespace AntiKor.Tests
             Assert.Equal("Наружный диаметр: 110", Text("label56"));
             Assert.Equal("Площадь трубы: 6,912 М²", Text("label57"));
             Assert.Equal("1,857", Text("textBox1"));
+
+            // An unfinished number holds back only the result that reads it.
+            Type("maskedTextBox7", "100");
+            Type("maskedTextBox2", ",");
+            Type("maskedTextBox9", "10");
+            Assert.Equal("Площадь трубы: 3,456 М²", Text("label57"));
+            Assert.Equal("Общая площадь с учетом элементов трубопровода: 3,912 М²", Text("label58"));
+            Assert.Equal("1,857", Text("textBox1"));
+            Assert.Equal("0,904", Text("textBox2"));
         }
 
         /// <summary>Pipe mass + fittings mass = total, as the report prints it for one material.</summary>
@@ -102,6 +111,14 @@ namespace AntiKor.Tests
             Get<RadioButton>("radioButton2").Checked = true;
             Click("toolStripMenuItem2");
             Assert.Contains("(3,142·D·3·D·1)·(110·0,001)·2·1,05=", Report());
+        }
+
+        [Fact]
+        public void ReportOverAnUnfinishedNumberShowsAnError()
+        {
+            FillPipe("1");
+            Type("maskedTextBox5", ",");
+            Assert.NotNull(MessageOf(() => Click("toolStripMenuItem2")));
         }
 
         [Fact]

@@ -32,6 +32,13 @@ namespace AntiKor.Tests
             Assert.Equal("63,383", Text("textBox19"));
             Assert.Equal("28,6", Text("textBox18"));
             Assert.Equal("7,238", Text("textBox17"));
+
+            // An unfinished number holds back only the results that read it.
+            Type("maskedTextBox28", ",");
+            Type("maskedTextBox27", "3");
+            Assert.Equal("11,498", Text("textBox7"));
+            Assert.Equal("30,206", Text("textBox16"));
+            Assert.Equal("6,899", Text("textBox14"));
         }
 
         [Fact]

@@ -43,6 +43,13 @@ namespace AntiKor.Tests
             Get<Control>("maskedTextBox14").Text = "";
             Assert.Equal("55,576", Text("textBox4"));
             Assert.Equal("901,233", Text("textBox6"));
+
+            // An unfinished number holds back only the result that reads it.
+            Type("maskedTextBox20", "0,04");
+            Type("maskedTextBox14", ",");
+            Type("maskedTextBox12", "100");
+            Assert.Equal("55,576", Text("textBox4"));
+            Assert.Equal("450,616", Text("textBox6"));
         }
 
         [Fact]
