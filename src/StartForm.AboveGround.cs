@@ -36,7 +36,7 @@ namespace AntiKor
                     & maskedTextBox22.Text != ""
                     & maskedTextBox23.Text != "")
                 {
-                    textBox1.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                    textBox1.Text = formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
                                 Convert.ToDouble(maskedTextBox8.Text),
                                 Convert.ToDouble(maskedTextBox9.Text),
                                 Convert.ToDouble(maskedTextBox21.Text),
@@ -64,7 +64,7 @@ namespace AntiKor
                     & maskedTextBox22.Text != ""
                     & maskedTextBox23.Text != "")
                 {
-                    textBox2.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                    textBox2.Text = formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
                                 Convert.ToDouble(maskedTextBox8.Text),
                                 Convert.ToDouble(maskedTextBox9.Text),
                                 Convert.ToDouble(maskedTextBox21.Text),
@@ -91,7 +91,7 @@ namespace AntiKor
                     & maskedTextBox22.Text != ""
                     & maskedTextBox23.Text != "")
                 {
-                    textBox3.Text = form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                    textBox3.Text = formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
                                 Convert.ToDouble(maskedTextBox8.Text),
                                 Convert.ToDouble(maskedTextBox9.Text),
                                 Convert.ToDouble(maskedTextBox21.Text),
@@ -145,7 +145,7 @@ namespace AntiKor
             {
                 if (maskedTextBox7.Text != "" & maskedTextBox8.Text != "")
                 {
-                    label56.Text = "Наружный диаметр: " + form.diametr(Convert.ToDouble(maskedTextBox7.Text), Convert.ToDouble(maskedTextBox8.Text)).ToString();
+                    label56.Text = "Наружный диаметр: " + formulas.diametr(Convert.ToDouble(maskedTextBox7.Text), Convert.ToDouble(maskedTextBox8.Text)).ToString();
                 }
             }
             catch (FormatException) { }
@@ -159,7 +159,7 @@ namespace AntiKor
                 {
                     // The area is divided by 1000 and then rounded to three decimals, for example
                     // 12345.6789 becomes 12.346.
-                    label57.Text = "Площадь трубы: " + Math.Round(form.Ploshad(Convert.ToDouble(maskedTextBox7.Text), Convert.ToDouble(maskedTextBox8.Text), Convert.ToDouble(maskedTextBox9.Text)) / 1000, 3).ToString() + " М²";
+                    label57.Text = "Площадь трубы: " + Math.Round(formulas.Ploshad(Convert.ToDouble(maskedTextBox7.Text), Convert.ToDouble(maskedTextBox8.Text), Convert.ToDouble(maskedTextBox9.Text)) / 1000, 3).ToString() + " М²";
                 }
             }
             catch (FormatException) { }
@@ -181,7 +181,7 @@ namespace AntiKor
                     // The total area is rounded to three decimals with no division, unlike the pipe
                     // area in Ploshad1.
                     label58.Text = "Общая площадь с учетом элементов трубопровода: " +
-                        Math.Round(form.Common_Area(Convert.ToDouble(maskedTextBox7.Text),
+                        Math.Round(formulas.Common_Area(Convert.ToDouble(maskedTextBox7.Text),
                         Convert.ToDouble(maskedTextBox8.Text),
                         Convert.ToDouble(maskedTextBox9.Text),
                         Convert.ToDouble(maskedTextBox21.Text),
@@ -209,7 +209,7 @@ namespace AntiKor
                 & maskedTextBox23.Text != "")
             {
                 result =
-                Math.Round(form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                Math.Round(formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
                             Convert.ToDouble(maskedTextBox8.Text),
                             Convert.ToDouble(maskedTextBox9.Text),
                             Convert.ToDouble(maskedTextBox1.Text),
@@ -235,7 +235,7 @@ namespace AntiKor
                 & maskedTextBox23.Text != "")
             {
                 result =
-                Math.Round(form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                Math.Round(formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
                             Convert.ToDouble(maskedTextBox8.Text),
                             Convert.ToDouble(maskedTextBox9.Text),
                             Convert.ToDouble(maskedTextBox4.Text),
@@ -261,7 +261,7 @@ namespace AntiKor
                 & maskedTextBox23.Text != "")
             {
                 result =
-                Math.Round(form.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                Math.Round(formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
                             Convert.ToDouble(maskedTextBox8.Text),
                             Convert.ToDouble(maskedTextBox9.Text),
                             Convert.ToDouble(maskedTextBox6.Text),

@@ -53,7 +53,7 @@ namespace AntiKor
             {
                 if (maskedTextBox10.Text != "" & maskedTextBox11.Text != "" & maskedTextBox12.Text != "" & maskedTextBox14.Text != "" & maskedTextBox24.Text != "")
                 {
-                    double pipeArea = Math.Round(form.Ploshad(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text)) / 1000, 3);
+                    double pipeArea = Math.Round(formulas.Ploshad(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text)) / 1000, 3);
                     textBox4.Text = Math.Round(Convert.ToDouble(maskedTextBox14.Text) / 1000 * pipeArea * Convert.ToDouble(maskedTextBox24.Text), 3).ToString();
                 }
             }
@@ -104,9 +104,9 @@ namespace AntiKor
             double h = Convert.ToDouble(maskedTextBox20.Text);
             if (Convert.ToDouble(sloi) > 1)
             {
-                h = form.DLayers(h, b);
+                h = formulas.DLayers(h, b);
             }
-            return form.Layers(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text), b, h, Convert.ToDouble(maskedTextBox19.Text)).ToString();
+            return formulas.Layers(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text), b, h, Convert.ToDouble(maskedTextBox19.Text)).ToString();
         }
         private void справкаToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -136,7 +136,7 @@ namespace AntiKor
             {
                 if ((maskedTextBox25.Text != "") & (maskedTextBox26.Text != ""))
                 {
-                    double a = form.OutDiametrRez(Convert.ToDouble(maskedTextBox25.Text), Convert.ToDouble(maskedTextBox26.Text));
+                    double a = formulas.OutDiametrRez(Convert.ToDouble(maskedTextBox25.Text), Convert.ToDouble(maskedTextBox26.Text));
                     textBox8.Text = a.ToString();
                 }
             }
@@ -170,7 +170,7 @@ namespace AntiKor
             {
                 if ((maskedTextBox27.Text != "") & (textBox8.Text != ""))
                 {
-                    double a = form.AreaSurfaceCylindr(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text));
+                    double a = formulas.AreaSurfaceCylindr(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text));
                     textBox7.Text = a.ToString();
                 }
             }
@@ -182,7 +182,7 @@ namespace AntiKor
             {
                 if ((maskedTextBox27.Text != "") & (textBox8.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
                 {
-                    double e = form.AreaTapeCyl(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
+                    double e = formulas.AreaTapeCyl(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
                     textBox16.Text = e.ToString();
                 }
             }
@@ -208,7 +208,7 @@ namespace AntiKor
             {
                 if ((maskedTextBox25.Text != "") & (maskedTextBox26.Text != ""))
                 {
-                    double d = form.diametr(Convert.ToDouble(maskedTextBox25.Text), Convert.ToDouble(maskedTextBox26.Text));
+                    double d = formulas.diametr(Convert.ToDouble(maskedTextBox25.Text), Convert.ToDouble(maskedTextBox26.Text));
                     // The threshold is 1000 with "1 м" in the label, so diameters are in millimetres.
                     // Exactly 1000 takes the wider roll at index 1.
                     if (d >= 1000)
@@ -234,7 +234,7 @@ namespace AntiKor
             {
                 if ((maskedTextBox27.Text != "") & (textBox8.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
                 {
-                    double e = form.AreaCoverCyl(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
+                    double e = formulas.AreaCoverCyl(Convert.ToDouble(textBox8.Text), Convert.ToDouble(maskedTextBox27.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
                     textBox15.Text = e.ToString();
                 }
             }
@@ -333,7 +333,7 @@ namespace AntiKor
                 // takes effect.
                 if ((maskedTextBox25.Text != "") & (comboBox8.Text == "Эллиптическое"))
                 {
-                    double a = form.AreaElips(Convert.ToDouble(maskedTextBox25.Text));
+                    double a = formulas.AreaElips(Convert.ToDouble(maskedTextBox25.Text));
                     textBox10.Text = a.ToString();
                 }
             }
@@ -343,7 +343,7 @@ namespace AntiKor
         {
             if ((textBox8.Text != "") & (comboBox8.Text == "Сферическое (полушаровое)"))
             {
-                double a = form.AreaShare(Convert.ToDouble(textBox8.Text));
+                double a = formulas.AreaShare(Convert.ToDouble(textBox8.Text));
                 textBox10.Text = a.ToString();
             }
         }
@@ -351,7 +351,7 @@ namespace AntiKor
         {
             if ((textBox9.Text != "") & (comboBox8.Text == "Плоское днище (крышка)"))
             {
-                double a = form.AreaFlat(Convert.ToDouble(textBox9.Text));
+                double a = formulas.AreaFlat(Convert.ToDouble(textBox9.Text));
                 textBox10.Text = a.ToString();
             }
         }
@@ -361,7 +361,7 @@ namespace AntiKor
             {
                 if ((maskedTextBox25.Text != "") & (textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 60°"))
                 {
-                    double a = form.AreaCone60(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
+                    double a = formulas.AreaCone60(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
                     textBox10.Text = a.ToString();
                 }
             }
@@ -373,7 +373,7 @@ namespace AntiKor
             {
                 if ((maskedTextBox25.Text != "") & (textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 90°"))
                 {
-                    double a = form.AreaCone90(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
+                    double a = formulas.AreaCone90(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
                     textBox10.Text = a.ToString();
                 }
             }
@@ -385,7 +385,7 @@ namespace AntiKor
             {
                 if ((maskedTextBox25.Text != "") & (textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 120°"))
                 {
-                    double a = form.AreaCone120(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
+                    double a = formulas.AreaCone120(Convert.ToDouble(textBox9.Text), Convert.ToDouble(maskedTextBox25.Text));
                     textBox10.Text = a.ToString();
                 }
             }
@@ -398,7 +398,7 @@ namespace AntiKor
         {
             if ((textBox9.Text != "") & (comboBox8.Text == "Коническое с углом при вершине 140°"))
             {
-                double a = form.AreaCone140(Convert.ToDouble(textBox9.Text));
+                double a = formulas.AreaCone140(Convert.ToDouble(textBox9.Text));
                 textBox10.Text = a.ToString();
             }
         }
@@ -432,7 +432,7 @@ namespace AntiKor
             {
                 if ((textBox10.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
                 {
-                    double D = form.AreaLenta(Convert.ToDouble(textBox10.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
+                    double D = formulas.AreaLenta(Convert.ToDouble(textBox10.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
                     textBox13.Text = D.ToString();
                 }
             }
@@ -444,7 +444,7 @@ namespace AntiKor
             {
                 if ((textBox10.Text != "") & (comboBox9.Text != "") & (maskedTextBox29.Text != ""))
                 {
-                    double u = form.AreaObertka(Convert.ToDouble(textBox10.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
+                    double u = formulas.AreaObertka(Convert.ToDouble(textBox10.Text), Convert.ToDouble(comboBox9.Text), Convert.ToDouble(maskedTextBox29.Text));
                     textBox12.Text = u.ToString();
                 }
             }

@@ -151,7 +151,7 @@ namespace AntiKor
                 // before it is printed. For example, 3456.2 is printed as 3.456, with the
                 // separator set by the current culture. The expression printed beside it is only
                 // text; it does not feed this value.
-                double pipeArea = Math.Round(form.Ploshad(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text)) / 1000.0, 3);
+                double pipeArea = Math.Round(formulas.Ploshad(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text)) / 1000.0, 3);
                 areaParts[7] = pipeArea;
                 areaParts[8] = " м²";
                 areaSelection.TypeText(string.Concat(areaParts));
@@ -225,7 +225,7 @@ namespace AntiKor
                 string tapeCalculation = "";
                 // The outer diameter in metres is concatenated into the formula strings unrounded,
                 // so it may print with many digits.
-                double outerDiameter = form.diametr(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text)) / 1000.0;
+                double outerDiameter = formulas.diametr(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text)) / 1000.0;
                 // The layer count decides both the wording and the overlap term. Values above 1
                 // and below 5 take "слоя", 5 and above take "слоёв", and every other value
                 // falls to the single-layer "слой" branch. The double-layer divisor uses B·0.5 +

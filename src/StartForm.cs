@@ -15,7 +15,7 @@ namespace AntiKor
         //Word, в который пишется отчёт
         private Microsoft.Office.Interop.Word.Application wordapp;
         //Формулы расчёта
-        private Forml form = new Forml();
+        private Formulas formulas = new Formulas();
         //База данных Data.mdb
         private SqlMan Sqlm = new SqlMan();
 
@@ -296,7 +296,7 @@ namespace AntiKor
                         wordapp.Selection.TypeParagraph();
                         wordapp.Selection.TypeParagraph();
                         wordapp.Selection.TypeText (s1);
-                        double pred_otv_dly = form.Kol_Mat
+                        double pred_otv_dly = formulas.Kol_Mat
                             (Convert.ToDouble(maskedTextBox7.Text),// D внутренний трубы
                              Convert.ToDouble(maskedTextBox8.Text),// s троуб
                              Convert.ToDouble(maskedTextBox21.Text),// количество отводов
@@ -400,7 +400,7 @@ namespace AntiKor
                         // Same argument order as the paint call: tees from box 23 before valves
                         // from box 22. For enamel the layers come from box 4 and the consumption
                         // from box 3.
-                        double pred_otv_dly = form.Kol_Mat
+                        double pred_otv_dly = formulas.Kol_Mat
                             (Convert.ToDouble(maskedTextBox7.Text), //Внутренний диаметр трубы
                              Convert.ToDouble(maskedTextBox8.Text),//Толщина стенки трубы
                              Convert.ToDouble(maskedTextBox21.Text),//количество отводов
@@ -508,7 +508,7 @@ namespace AntiKor
                     wordapp.Selection.TypeText (s1);
                     // Same argument order again. For primer the layers come from box 6 and the
                     // consumption from box 5.
-                    double pred_otv_dly = form.Kol_Mat
+                    double pred_otv_dly = formulas.Kol_Mat
                         (Convert.ToDouble(maskedTextBox7.Text), // внутренний диаметр трубы
                          Convert.ToDouble(maskedTextBox8.Text), // толшина стенки
                          Convert.ToDouble(maskedTextBox21.Text), // количество отводов

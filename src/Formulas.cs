@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace AntiKor
 {
-    class Forml
+    class Formulas
     {
 
         #region для кольцевых стыков цилиндр
