@@ -9,11 +9,11 @@ namespace AntiKor
     {
 
         #region для кольцевых стыков цилиндр
-        internal double Method_1(double d, double s, double l, double param4, double param5, double k)
+        internal double MaterialMass(double d, double s, double l, double layers, double rate, double k)
         {
             // The cylinder area is scaled down by 10^6 before the material rates and k are
             // applied.
-            return System.Math.Round((this.Ploshad(d, s, l)) * param4 * param5 / 1000000 * k, 3);
+            return System.Math.Round((this.Ploshad(d, s, l)) * layers * rate / 1000000 * k, 3);
         }
 
         #endregion
@@ -103,12 +103,12 @@ namespace AntiKor
             Area_El = Area_Elem(dy, s, k_o, k_t, k_z);
             return c + Area_El;
         }
-        internal double Method_1(double dy, double s, double t_l,
+        internal double MaterialMass(double dy, double s, double t_l,
             double k_o, double k_t, double k_z,
-            double param1, double param2, double k)
+            double layers, double rate, double k)
         {
             double c = Common_Area(dy, s, t_l, k_o, k_t, k_z);
-            return System.Math.Round(c * param1 * param2 / 1000 * k, 3);
+            return System.Math.Round(c * layers * rate / 1000 * k, 3);
 
         }
         #endregion
@@ -136,10 +136,10 @@ namespace AntiKor
         #endregion
 
         #region Количество материала
-        internal double Kol_Mat(double d, double s, double k_o, double k_t, double k_z, double param4, double param5, double k)
+        internal double Kol_Mat(double d, double s, double k_o, double k_t, double k_z, double layers, double rate, double k)
         {
             // Only the element areas enter here, not the cylinder shell.
-            return System.Math.Round(Area_Elem(d, s, k_o, k_t, k_z) * param4 * param5 / 1000 * k, 3);
+            return System.Math.Round(Area_Elem(d, s, k_o, k_t, k_z) * layers * rate / 1000 * k, 3);
         }
         #endregion
 

@@ -36,7 +36,7 @@ namespace AntiKor
                     & maskedTextBox22.Text != ""
                     & maskedTextBox23.Text != "")
                 {
-                    textBox1.Text = formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                    textBox1.Text = formulas.MaterialMass(Convert.ToDouble(maskedTextBox7.Text),
                                 Convert.ToDouble(maskedTextBox8.Text),
                                 Convert.ToDouble(maskedTextBox9.Text),
                                 Convert.ToDouble(maskedTextBox21.Text),
@@ -64,7 +64,7 @@ namespace AntiKor
                     & maskedTextBox22.Text != ""
                     & maskedTextBox23.Text != "")
                 {
-                    textBox2.Text = formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                    textBox2.Text = formulas.MaterialMass(Convert.ToDouble(maskedTextBox7.Text),
                                 Convert.ToDouble(maskedTextBox8.Text),
                                 Convert.ToDouble(maskedTextBox9.Text),
                                 Convert.ToDouble(maskedTextBox21.Text),
@@ -91,7 +91,7 @@ namespace AntiKor
                     & maskedTextBox22.Text != ""
                     & maskedTextBox23.Text != "")
                 {
-                    textBox3.Text = formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                    textBox3.Text = formulas.MaterialMass(Convert.ToDouble(maskedTextBox7.Text),
                                 Convert.ToDouble(maskedTextBox8.Text),
                                 Convert.ToDouble(maskedTextBox9.Text),
                                 Convert.ToDouble(maskedTextBox21.Text),
@@ -209,7 +209,7 @@ namespace AntiKor
                 & maskedTextBox23.Text != "")
             {
                 result =
-                Math.Round(formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                Math.Round(formulas.MaterialMass(Convert.ToDouble(maskedTextBox7.Text),
                             Convert.ToDouble(maskedTextBox8.Text),
                             Convert.ToDouble(maskedTextBox9.Text),
                             Convert.ToDouble(maskedTextBox1.Text),
@@ -235,7 +235,7 @@ namespace AntiKor
                 & maskedTextBox23.Text != "")
             {
                 result =
-                Math.Round(formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                Math.Round(formulas.MaterialMass(Convert.ToDouble(maskedTextBox7.Text),
                             Convert.ToDouble(maskedTextBox8.Text),
                             Convert.ToDouble(maskedTextBox9.Text),
                             Convert.ToDouble(maskedTextBox4.Text),
@@ -261,7 +261,7 @@ namespace AntiKor
                 & maskedTextBox23.Text != "")
             {
                 result =
-                Math.Round(formulas.Method_1(Convert.ToDouble(maskedTextBox7.Text),
+                Math.Round(formulas.MaterialMass(Convert.ToDouble(maskedTextBox7.Text),
                             Convert.ToDouble(maskedTextBox8.Text),
                             Convert.ToDouble(maskedTextBox9.Text),
                             Convert.ToDouble(maskedTextBox6.Text),
