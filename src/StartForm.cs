@@ -49,7 +49,7 @@ namespace AntiKor
                 // Selection formatting stays in force for everything typed after it. That is why
                 // each block resets size, bold, italic and colour before typing.
                 wordapp.Selection.Font.Size = 11;
-                wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)10066329;
+                wordapp.Selection.Font.Color = WdColor.wdColorGray40;
                 wordapp.Selection.TypeText("Антикоррозионная защита");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
@@ -65,14 +65,14 @@ namespace AntiKor
                 // Bold and Italic take an int here: 1 turns them on and 0 turns them off.
                 wordapp.Selection.Font.Bold = 1;
                 // The header colour would otherwise carry on into the title and body text.
-                wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                 wordapp.Selection.TypeText("Расход надземной изоляции");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
                 wordapp.Selection.Font.Size = 12;
                 wordapp.Selection.Font.Bold = 0;
-                wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                 wordapp.Selection.TypeText ("    Расход изоляционных грунтовок, эмалей, красок сводится к определению площади наружной поверхности трубы:");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
@@ -89,7 +89,7 @@ namespace AntiKor
                 wordapp.Selection.Font.Size = 12;
                 wordapp.Selection.Font.Italic = 0;
                 wordapp.Selection.Font.Bold = 0;
-                wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                 wordapp.Selection.TypeText ("где:\n");
                 wordapp.Selection.TypeText ("    F – площадь наружной поверхности трубы, м²;\n");
                 wordapp.Selection.TypeText ("    D – наружный диаметр трубы, м;\n");
@@ -108,7 +108,7 @@ namespace AntiKor
                 wordapp.Selection.Font.Size = 12;
                 wordapp.Selection.Font.Italic = 0;
                 wordapp.Selection.Font.Bold = 0;
-                wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                 wordapp.Selection.TypeText ("где:\n");
                 wordapp.Selection.TypeText ("    Dв – внутренний диаметр трубы, м;\n");
                 wordapp.Selection.TypeText ("    S – Толщина стенки, мм;\n");
@@ -248,7 +248,7 @@ namespace AntiKor
                     wordapp.Selection.Font.Size = 12;
                     wordapp.Selection.Font.Italic = 0;
                     wordapp.Selection.Font.Bold = 0;
-                    wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                    wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                     wordapp.Selection.TypeParagraph();
                     wordapp.Selection.TypeText ("    Количество краски " + comboBox1.Text + "  для трубы составляет " + kraska_pipe() + " кг.");
 
@@ -310,7 +310,7 @@ namespace AntiKor
                         wordapp.Selection.Font.Size = 12;
                         wordapp.Selection.Font.Italic = 0;
                         wordapp.Selection.Font.Bold = 0;
-                        wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                        wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                         wordapp.Selection.TypeParagraph();
                         wordapp.Selection.TypeText ("    Тогда масса краски для элементов трубопровода составляет:");
                         wordapp.Selection.TypeParagraph();
@@ -360,7 +360,7 @@ namespace AntiKor
                     wordapp.Selection.Font.Size = 12;
                     wordapp.Selection.Font.Italic = 0;
                     wordapp.Selection.Font.Bold = 0;
-                    wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                    wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                     wordapp.Selection.TypeParagraph();
                     wordapp.Selection.TypeText ("    Количество эмали " + comboBox2.Text + "  для трубы составляет " + emal_pipe() + " кг.");
 
@@ -414,7 +414,7 @@ namespace AntiKor
                         wordapp.Selection.Font.Size = 12;
                         wordapp.Selection.Font.Italic = 0;
                         wordapp.Selection.Font.Bold = 0;
-                        wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                        wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                         wordapp.Selection.TypeParagraph();
                         wordapp.Selection.TypeText ("    Тогда масса эмали для элементов трубопровода составляет:");
                         wordapp.Selection.TypeParagraph();
@@ -444,7 +444,7 @@ namespace AntiKor
                 wordapp.Selection.Font.Size = 12;
                 wordapp.Selection.Font.Italic = 0;
                 wordapp.Selection.Font.Bold = 0;
-                wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
 
@@ -468,7 +468,7 @@ namespace AntiKor
                 wordapp.Selection.Font.Size = 12;
                 wordapp.Selection.Font.Italic = 0;
                 wordapp.Selection.Font.Bold = 0;
-                wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                 wordapp.Selection.TypeText ("    Количество грунтовки " + comboBox3.Text + "  для трубы составляет " + grunt_pipe() + " кг.");
 
                 //
@@ -522,7 +522,7 @@ namespace AntiKor
                     wordapp.Selection.Font.Size = 12;
                     wordapp.Selection.Font.Italic = 0;
                     wordapp.Selection.Font.Bold = 0;
-                    wordapp.Selection.Font.Color = (Microsoft.Office.Interop.Word.WdColor)0;
+                    wordapp.Selection.Font.Color = WdColor.wdColorBlack;
                     wordapp.Selection.TypeParagraph();
                     wordapp.Selection.TypeText ("    Тогда масса грунтовки для элементов трубопровода составляет:");
                     wordapp.Selection.TypeParagraph();
