@@ -95,22 +95,9 @@ namespace AntiKor
                 wordapp.Selection.Font.Italic = 0;
                 wordapp.Selection.Font.Bold = 0;
                 wordapp.Selection.Font.Color = WdColor.wdColorBlack;
-                Selection selection = wordapp.Selection;
                 // User text is inserted exactly as entered, with no trimming or unit conversion,
                 // so the report echoes whatever the masks allowed.
-                string[] pipeParts = new string[9]
-                {
-                    "    Расход праймера (грунтовки), изоляционной ленты и обёрточной плёнки для трубы с внутренним диаметром Dу=",
-                    maskedTextBox10.Text,
-                    " мм, толщина стенки s=",
-                    maskedTextBox11.Text,
-                    " мм, длиной L=",
-                    maskedTextBox12.Text,
-                    " м. Для праймера примем расход ",
-                    maskedTextBox14.Text,
-                    " г/м²\n"
-                };
-                selection.TypeText(string.Concat(pipeParts));
+                wordapp.Selection.TypeText("    Расход праймера (грунтовки), изоляционной ленты и обёрточной плёнки для трубы с внутренним диаметром Dу=" + maskedTextBox10.Text + " мм, толщина стенки s=" + maskedTextBox11.Text + " мм, длиной L=" + maskedTextBox12.Text + " м. Для праймера примем расход " + maskedTextBox14.Text + " г/м²\n");
                 wordapp.Selection.TypeText("    Площадь поверхности трубы находится по формуле:");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
@@ -131,30 +118,13 @@ namespace AntiKor
                 wordapp.Selection.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
                 wordapp.Selection.Font.Size = 16f;
                 wordapp.Selection.Font.Italic = 1;
-                Selection areaSelection = wordapp.Selection;
-                // This is an object array so that the computed double can sit alongside the
-                // strings. string.Concat calls ToString on it with the current culture, which sets
-                // the decimal separator. The "3,142" literal is already written with a comma.
-                object[] areaParts = new object[9]
-                {
-                    "F = 3,142·((",
-                    maskedTextBox10.Text,
-                    "+2·",
-                    maskedTextBox11.Text,
-                    ")/1000)·",
-                    maskedTextBox12.Text,
-                    "=",
-                    null,
-                    null
-                };
                 // The value returned by Ploshad is divided by 1000 and rounded to three decimals
                 // before it is printed. For example, 3456.2 is printed as 3.456, with the
                 // separator set by the current culture. The expression printed beside it is only
                 // text; it does not feed this value.
                 double pipeArea = Math.Round(formulas.Ploshad(Convert.ToDouble(maskedTextBox10.Text), Convert.ToDouble(maskedTextBox11.Text), Convert.ToDouble(maskedTextBox12.Text)) / 1000.0, 3);
-                areaParts[7] = pipeArea;
-                areaParts[8] = " м²";
-                areaSelection.TypeText(string.Concat(areaParts));
+                // The "3,142" literal is already written with a comma.
+                wordapp.Selection.TypeText("F = 3,142·((" + maskedTextBox10.Text + "+2·" + maskedTextBox11.Text + ")/1000)·" + maskedTextBox12.Text + "=" + pipeArea + " м²");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
@@ -167,57 +137,22 @@ namespace AntiKor
                 wordapp.Selection.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
                 wordapp.Selection.Font.Size = 16f;
                 wordapp.Selection.Font.Italic = 1;
-                Selection rateSelection = wordapp.Selection;
-                string[] rateParts = new string[5]
-                {
-                    "Q=",
-                    maskedTextBox14.Text,
-                    " г/м²=",
-                    null,
-                    null
-                };
                 // This converts the primer rate from g/m² to kg/m², so 150 becomes 0.15. The
                 // result is not rounded, so a rate such as 123 is printed as 0.123.
                 double primerRate = Convert.ToDouble(maskedTextBox14.Text) / 1000.0;
-                rateParts[3] = primerRate.ToString();
-                rateParts[4] = " кг/м²\n";
                 // The trailing "\n" ends this line without a TypeParagraph. The next formula line
                 // therefore stays centred at 16 pt italic.
-                rateSelection.TypeText(string.Concat(rateParts));
-                Selection primerSelection = wordapp.Selection;
+                wordapp.Selection.TypeText("Q=" + maskedTextBox14.Text + " г/м²=" + primerRate + " кг/м²\n");
                 // The printed product is rate · area · maskedTextBox24, and the right-hand side is
-                // whatever textBox4 holds. Element 1 is filled in below.
-                object[] primerParts = new object[9]
-                {
-                    "Q=",
-                    null,
-                    "·",
-                    pipeArea,
-                    "·",
-                    maskedTextBox24.Text,
-                    "=",
-                    textBox4.Text,
-                    " кг"
-                };
-                double primerRateKg = Convert.ToDouble(maskedTextBox14.Text) / 1000.0;
-                primerParts[1] = primerRateKg.ToString();
-                primerSelection.TypeText(string.Concat(primerParts));
+                // whatever textBox4 holds.
+                wordapp.Selection.TypeText("Q=" + primerRate + "·" + pipeArea + "·" + maskedTextBox24.Text + "=" + textBox4.Text + " кг");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
                 wordapp.Selection.Font.Size = 12f;
                 wordapp.Selection.Font.Italic = 0;
                 wordapp.Selection.Font.Bold = 0;
-                Selection primerTotalSelection = wordapp.Selection;
-                string[] primerTotalParts = new string[5]
-                {
-                    "    Количество праймера ",
-                    comboBox4.Text,
-                    " составляет ",
-                    textBox4.Text,
-                    " кг."
-                };
-                primerTotalSelection.TypeText(string.Concat(primerTotalParts));
+                wordapp.Selection.TypeText("    Количество праймера " + comboBox4.Text + " составляет " + textBox4.Text + " кг.");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
                 string tapeTitle = "    Расход изоляционной ленты в ";
@@ -291,19 +226,7 @@ namespace AntiKor
                 wordapp.Selection.Font.Size = 12f;
                 wordapp.Selection.Font.Italic = 0;
                 wordapp.Selection.Font.Bold = 0;
-                Selection tapeTotalSelection = wordapp.Selection;
-                string[] tapeTotalParts = new string[5]
-                {
-                    "    Количество изоляционной ленты ",
-                    comboBox5.Text,
-                    " составляет ",
-                    textBox6.Text,
-                    " м."
-                };
-                // This replaces the initializer's " м." so that the tape total is printed in m²,
-                // matching the formula result.
-                tapeTotalParts[4] = " м².";
-                tapeTotalSelection.TypeText(string.Concat(tapeTotalParts));
+                wordapp.Selection.TypeText("    Количество изоляционной ленты " + comboBox5.Text + " составляет " + textBox6.Text + " м².");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
                 string wrapTitle = "    Расход обёртки в ";
@@ -368,18 +291,9 @@ namespace AntiKor
                 wordapp.Selection.Font.Size = 12f;
                 wordapp.Selection.Font.Italic = 0;
                 wordapp.Selection.Font.Bold = 0;
-                Selection wrapTotalSelection = wordapp.Selection;
-                string[] wrapTotalParts = new string[5]
-                {
-                    "    Количество обёртки ",
-                    comboBox6.Text,
-                    " составляет ",
-                    textBox5.Text,
-                    " м²."
-                };
                 // This is the last text typed. The document stays open and unsaved in Word with
                 // the insertion point after two empty paragraphs.
-                wrapTotalSelection.TypeText(string.Concat(wrapTotalParts));
+                wordapp.Selection.TypeText("    Количество обёртки " + comboBox6.Text + " составляет " + textBox5.Text + " м².");
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
             }
