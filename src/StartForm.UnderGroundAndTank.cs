@@ -154,14 +154,14 @@ namespace AntiKor
             double a = Convert.ToDouble(textBox8.Text) / 2;
             textBox9.Text = a.ToString();
             AreaSurcCyl();
-            AreaTypeCyll();
+            AreaTapeCyll();
             AreaCoverCyll();
             AreaSharee();
         }
         private void maskedTextBox27_TextChanged(object sender, EventArgs e)
         {
             AreaSurcCyl();
-            AreaTypeCyll();
+            AreaTapeCyll();
             AreaCoverCyll();
         }
         private void AreaSurcCyl()
@@ -176,7 +176,7 @@ namespace AntiKor
             }
             catch (FormatException) { }
         }
-        private void AreaTypeCyll()
+        private void AreaTapeCyll()
         {
             try
             {
@@ -190,14 +190,14 @@ namespace AntiKor
         }
         private void comboBox9_TextChanged(object sender, EventArgs e)
         {
-            AreaTypeCyll();
+            AreaTapeCyll();
             AreaCoverCyll();
             lenta_1();
             Obertka();
         }
         private void maskedTextBox29_TextChanged(object sender, EventArgs e)
         {
-            AreaTypeCyll();
+            AreaTapeCyll();
             AreaCoverCyll();
             lenta_1();
             Obertka();
