@@ -33,7 +33,7 @@ namespace AntiKor
                 //переменная вида антикоррозионного материала
                 string kraska_enamel = "z";
                 //переменная марки антикоррозионного материала
-                string sloi = "x";
+                string marka = "x";
                 
                 // Each call starts a separate, visible Word instance with a blank document. All
                 // text goes in at the selection, so the report reads in exactly the order the
@@ -223,7 +223,7 @@ namespace AntiKor
                     // These two values reach the primer paragraph below. If neither material
                     // button is checked, they keep their starting text.
                     kraska_enamel = "краска";
-                    sloi = comboBox1.Text;
+                    marka = comboBox1.Text;
                     //Описание краски
                     wordapp.Selection.TypeText ("    При температуре свыше 60 C° используется краска " + comboBox1.Text + ".\n");
                     // For paint the layer count is maskedTextBox1 and the consumption is
@@ -340,7 +340,7 @@ namespace AntiKor
                 if (radioButton2.Checked)
                 {
                     kraska_enamel = "эмаль";
-                    sloi = comboBox2.Text;
+                    marka = comboBox2.Text;
                     //Описание эмали
                     wordapp.Selection.TypeText ("    При температуре ниже 60 C° используется эмаль " + comboBox2.Text + ".\n");
                     // For enamel the layer count is maskedTextBox4 and the consumption is
@@ -448,9 +448,9 @@ namespace AntiKor
                 wordapp.Selection.TypeParagraph();
                 wordapp.Selection.TypeParagraph();
 
-                // This paragraph is written whichever material was chosen. kraska_enamel and sloi
+                // This paragraph is written whichever material was chosen. kraska_enamel and marka
                 // carry that choice into the sentence.
-                wordapp.Selection.TypeText ("    Из " + linkLabel1.Text + " следует, что " + kraska_enamel + " " + sloi + " наносится по грунтовке " + comboBox3.Text + " " + GostLinkLabel3.Text + ", количество слоёв равно " + maskedTextBox6.Text + ", расход равен " + maskedTextBox5.Text + " г/м².\n");
+                wordapp.Selection.TypeText ("    Из " + linkLabel1.Text + " следует, что " + kraska_enamel + " " + marka + " наносится по грунтовке " + comboBox3.Text + " " + GostLinkLabel3.Text + ", количество слоёв равно " + maskedTextBox6.Text + ", расход равен " + maskedTextBox5.Text + " г/м².\n");
                 //формула массы грунтовки для трубы
                 wordapp.Selection.TypeText ("    Тогда масса грунтовки для трубы длиной " + maskedTextBox9.Text + " м., внутренним диаметром " + maskedTextBox7.Text + " мм., толщиной стенки " + maskedTextBox8.Text + " мм., составляет:");
                 wordapp.Selection.TypeParagraph();
